@@ -28,6 +28,7 @@ public class pcar1 : MonoBehaviour {
 		speedup.SetActive (false);
 		speeddown.SetActive (false);
 		tank.GetComponent<Controlljoystick> ().enabled = false;
+		StopCoroutine ("scalef16");
 	}
 	
 	public void fly()
@@ -46,7 +47,7 @@ public class pcar1 : MonoBehaviour {
 	IEnumerator scalef16()
 	{
 		// The model scales in for 1.5 seconds, then f161 takes its place. Calling car() during
-		// that wait does not stop this coroutine, so f161 can still appear.
+		// that wait stops this coroutine, so f161 stays hidden.
 		f16.GetComponent<TweenScale> ().enabled=true;
 		yield return new WaitForSeconds(1.5f);
 
